@@ -114,8 +114,8 @@ namespace QuickViewWeather
         {
             appPath = Application.ExecutablePath;
             System.IO.FileInfo fi = new System.IO.FileInfo(appPath);
-            // appPath always ends with a backslash so file names can be appended directly.
-            appPath = fi.Directory.ToString() + "\\";
+            // appPath always ends with a "/" so file names can be appended directly.
+            appPath = fi.Directory.ToString() + "/";
 
             flash = false;
 

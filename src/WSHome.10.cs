@@ -5,8 +5,6 @@ using System.IO;
 using System.Net;
 using System.Data;
 using System.Windows.Forms;
-using WSalerts;
-using THREDDS;
 
 namespace QuickViewWeather
 {    public partial class wsHome : Form
@@ -326,9 +324,7 @@ namespace QuickViewWeather
             for (int i = 0; i < 6; i++)
                 configForm.SiteList.Columns[i].Width = -2;
 
-            // The loop stops at Count - 1, so the last Station row is never listed. The same
-            // applies to the Codes rows below.
-            for (int i = 0; i < sites.Tables["Station"].Rows.Count - 1; i++)
+            for (int i = 0; i < sites.Tables["Station"].Rows.Count; i++)
             {
                 ListViewItem lvi = new ListViewItem();
                 lvi.Text = sites.Tables["Station"].Rows[i][0].ToString();
@@ -349,7 +345,7 @@ namespace QuickViewWeather
             configForm.ZonesList.Columns.Add("Code");
             for (int i = 0; i < 3; i++)
                 configForm.ZonesList.Columns[i].Width = -2;
-            for (int i = 0; i < zones.Tables["Codes"].Rows.Count - 1; i++)
+            for (int i = 0; i < zones.Tables["Codes"].Rows.Count; i++)
             {
                 ListViewItem lvi = new ListViewItem();
                 lvi.Text = zones.Tables["Codes"].Rows[i][0].ToString();
@@ -388,9 +384,8 @@ namespace QuickViewWeather
                 {
                     string siteName = parts[1];
                     int sitePointer = 0;
-                    // This search also stops before the last item. The match is ended by pushing i
-                    // past Count rather than breaking.
-                    for (int i = 0; i < configForm.SiteList.Items.Count - 1; i++)
+                    // The match is ended by pushing i past Count rather than breaking.
+                    for (int i = 0; i < configForm.SiteList.Items.Count; i++)
                     {
                         if (configForm.SiteList.Items[i].SubItems[0].Text.ToUpper() == parts[1].ToUpper())
                         {

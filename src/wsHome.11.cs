@@ -49,8 +49,7 @@ namespace QuickViewWeather
 
             ListViewItem lvi;
 
-            // The Count - 1 bound means the last Station row is never added to the list.
-            for (int ff = 0; ff < sites.Tables["Station"].Rows.Count - 1; ff++)
+            for (int ff = 0; ff < sites.Tables["Station"].Rows.Count; ff++)
             {
                 lvi = new ListViewItem();
                 lvi.Text = sites.Tables["Station"].Rows[ff][0].ToString();
@@ -71,8 +70,7 @@ namespace QuickViewWeather
             {
                 frmConfiguration.ZonesList.Columns[ii].Width = -2;
             }
-            // The Count - 1 bound means the last Codes row is never listed.
-            for (int ff = 0; ff < zones.Tables["Codes"].Rows.Count - 1; ff++)
+            for (int ff = 0; ff < zones.Tables["Codes"].Rows.Count; ff++)
             {
                 lvi = new ListViewItem();
                 lvi.Text = zones.Tables["Codes"].Rows[ff][0].ToString();  // state
@@ -105,7 +103,10 @@ namespace QuickViewWeather
 
             // ***** Load Radar and Zone Files *****
 
-           
+            if (!File.Exists(appPath + "Zones.xml"))
+            {
+                GenerateZonesDatabase();
+            }
             LoadZonesDatabase();
 
             // ***** First Set Defaults for Configuration as needed *****
@@ -139,9 +140,8 @@ namespace QuickViewWeather
                         // POINTER;  No Longer needed;
                         break;
                     case "SITE":
-                        // The Count - 1 bound means the last Station row is never compared. A site
-                        // that only matches that row leaves the location fields unchanged.
-                        for (int ii = 0; ii < sites.Tables["Station"].Rows.Count - 1; ii++)
+                        // A site that matches no row leaves the location fields unchanged.
+                        for (int ii = 0; ii < sites.Tables["Station"].Rows.Count; ii++)
                         {
                             if (sites.Tables["Station"].Rows[ii][0].ToString().ToUpper() == splitConfigArray[1].ToUpper())
                             {

@@ -19,17 +19,19 @@ namespace QuickViewWeather
 			ld.LoadingLabel.Text = "";
 			
 			// appPath first holds the full executable path. It is then cut back to the containing
-			// directory with a trailing backslash, and every path built below depends on that
+			// directory with a trailing "/", and every path built below depends on that
 			// trailing separator.
 			appPath = Application.ExecutablePath;
 			mergeText = "";
 			FileInfo fi = new FileInfo(appPath);
-			appPath = fi.Directory.ToString() + "\\";
+			appPath = fi.Directory.ToString() + "/";
 
 			colorTableName = appPath + "default.tbl";
 			schemaLocation = appPath + "index.xml";
-			iconPath = appPath + "icons\\";
-			tempPath = appPath + "temp icons\\";
+			iconPath = appPath + "icons/";
+			tempPath = appPath + "temp icons/";
+			// The colour scheme is read before the forms below, which take their colours from it.
+			LoadColorScheme();
 
             // All text state starts out empty rather than null, so string comparisons and
             // concatenation work before the first data load.
@@ -419,7 +421,7 @@ namespace QuickViewWeather
 			useRiversLayer = false;
 			useHighwaysLayer = false;
 			useCitiesLayer = true;
-			radDirName = "RadarOverlays\\";
+			radDirName = "RadarOverlays/";
 			useGuideline = true;
 			radBackColor = Color.Black;
 			useUTCTime = false;
@@ -464,7 +466,7 @@ namespace QuickViewWeather
 			// userPath is set only near the end of the constructor. CheckValidDemo relies on it,
 			// so it must not run before construction finishes. If it did, the paths would resolve
 			// against a null prefix.
-			userPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\";
+			userPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "/";
 			// The tooltip form is placed so its bottom-right corner meets the bottom-right of the
 			// primary screen's working area. This uses the restored size, so it must come after
 			// the size is put back.

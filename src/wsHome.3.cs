@@ -72,9 +72,9 @@ namespace QuickViewWeather
 			
 	    // Both data folders must exist before anything later in startup reads or writes there.
 	    // CreateDirectory is only reached when the folder is missing.
-	    if (!Directory.Exists( appPath + @"ColorTables\" ) )
+	    if (!Directory.Exists( appPath + @"ColorTables/" ) )
 	    {
-		Directory.CreateDirectory(appPath + @"ColorTables\" );
+		Directory.CreateDirectory(appPath + @"ColorTables/" );
 	    }
 	    if (!Directory.Exists(appPath + radDirName))
 	    {

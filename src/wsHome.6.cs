@@ -37,10 +37,16 @@ namespace QuickViewWeather {
                 // which lands in the catch below.
                 this.formatLastUpdate = dsWarnings.Tables["Channel"].Rows[0]["LastBuildDate"].ToString();
                 this.warnCount = 0;
+                // Rows of alerts that have ended are cleared before the feed is read again.
+                for (int i = 0; i < this.warnings.GetLength(0); i++) {
+                    for (int j = 0; j < this.warnings.GetLength(1); j++) {
+                        this.warnings[i, j] = "";
+                    }
+                }
                 // itterate through each element
                 for (int i = 0; i < dsWarnings.Tables["Item"].Rows.Count; i++) {
 					// The feed sends a placeholder item when nothing is active. It is skipped, so
-					// its slot in warnings keeps whatever it held before.
+					// its slot in warnings stays empty.
 					if (dsWarnings.Tables["Item"].Rows[i]["title"].ToString().IndexOf("There are no active watches, warnings or advisories") >= 0) {
 					} else {
                         // store parts
@@ -149,7 +155,7 @@ namespace QuickViewWeather {
 				this.balloon.ActiveAlertsBox.Text = "";
 				this.AlertsList.Items.Clear();
                 // Walks the whole warnings array rather than the feed row count. Every non-empty
-                // title is listed, including ones left from earlier calls.
+                // title is listed.
                 for (int i = 0; i < this.warnings.GetLength(0); i++) {
                     if (this.warnings[i, 0] != "") {
 						this.balloon.ActiveAlertsBox.Text = this.balloon.ActiveAlertsBox.Text + this.warnings[i, 0] + "\n";

@@ -24,7 +24,7 @@ namespace QuickViewWeather
             // The file must give a table "ColorValues" with at least one row and at least 22
             // columns. Only row 0 is read, and column n maps to ColorLevel(n+1). A missing table,
             // row or column throws here, and the later levels then keep their previous colours.
-            ds.ReadXml(appPath + @"ColorTables\" + colorTableName);
+            ds.ReadXml(appPath + @"ColorTables/" + colorTableName);
             // Each cell is a signed 32-bit ARGB value in 0xAARRGGBB order, and the alpha comes
             // from the top byte. For example, -16776961 is 0xFF0000FF, an opaque blue. A plain 255
             // has alpha 0, so that level would paint fully transparent. A cell that is not an
