@@ -230,7 +230,7 @@ namespace QuickViewWeather
 
 					if (Line[8].ToUpper() == "TRUE") {ColorScheme.ConditionsSplashAlert_fontShadow = true;}	else {ColorScheme.ConditionsSplashAlert_fontShadow = false;}
 					if (Line[9].ToUpper() == "TRUE") {ColorScheme.ConditionsSplashAlert_fontOutline = true;}	else {ColorScheme.ConditionsSplashAlert_fontOutline = false;}
-				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QuickViewWeather:BACKGROUND") {
+				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QUICKVIEWWEATHER:BACKGROUND") {
 					ColorScheme.QuickViewWeatherBackground_BackColor = Color.FromArgb(Convert.ToInt32(Line[2]));
 					if (Line[3].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherBackground_isGradient = true;}	else {ColorScheme.QuickViewWeatherBackground_isGradient = false;}
 					ColorScheme.QuickViewWeatherBackground_BackColor2 = Color.FromArgb(Convert.ToInt32(Line[4]));
@@ -248,7 +248,7 @@ namespace QuickViewWeather
 
 					if (Line[8].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherBackground_fontShadow = true;}	else {ColorScheme.QuickViewWeatherBackground_fontShadow = false;}
 					if (Line[9].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherBackground_fontOutline = true;}	else {ColorScheme.QuickViewWeatherBackground_fontOutline = false;}
-				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QuickViewWeather:CONDITIONS") {
+				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QUICKVIEWWEATHER:CONDITIONS") {
 					ColorScheme.QuickViewWeatherConditions_BackColor = Color.FromArgb(Convert.ToInt32(Line[2]));
 					if (Line[3].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherConditions_isGradient = true;}	else {ColorScheme.QuickViewWeatherConditions_isGradient = false;}
 					ColorScheme.QuickViewWeatherConditions_BackColor2 = Color.FromArgb(Convert.ToInt32(Line[4]));
@@ -266,7 +266,7 @@ namespace QuickViewWeather
 
 					if (Line[8].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherConditions_fontShadow = true;}	else {ColorScheme.QuickViewWeatherConditions_fontShadow = false;}
 					if (Line[9].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherConditions_fontOutline = true;}	else {ColorScheme.QuickViewWeatherConditions_fontOutline = false;}
-				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QuickViewWeather:LASTUPDATE") {
+				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QUICKVIEWWEATHER:LASTUPDATE") {
 					ColorScheme.QuickViewWeatherLastUpdate_BackColor = Color.FromArgb(Convert.ToInt32(Line[2]));
 					if (Line[3].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherLastUpdate_isGradient = true;}	else {ColorScheme.QuickViewWeatherLastUpdate_isGradient = false;}
 					ColorScheme.QuickViewWeatherLastUpdate_BackColor2 = Color.FromArgb(Convert.ToInt32(Line[4]));
@@ -284,7 +284,7 @@ namespace QuickViewWeather
 
 					if (Line[8].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherLastUpdate_fontShadow = true;}	else {ColorScheme.QuickViewWeatherLastUpdate_fontShadow = false;}
 					if (Line[9].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherLastUpdate_fontOutline = true;}	else {ColorScheme.QuickViewWeatherLastUpdate_fontOutline = false;}
-				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QuickViewWeather:CONDITION") {
+				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QUICKVIEWWEATHER:CONDITION") {
 					ColorScheme.QuickViewWeatherCondition_BackColor = Color.FromArgb(Convert.ToInt32(Line[2]));
 					if (Line[3].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherCondition_isGradient = true;}	else {ColorScheme.QuickViewWeatherCondition_isGradient = false;}
 					ColorScheme.QuickViewWeatherCondition_BackColor2 = Color.FromArgb(Convert.ToInt32(Line[4]));
@@ -302,7 +302,7 @@ namespace QuickViewWeather
 
 					if (Line[8].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherCondition_fontShadow = true;}	else {ColorScheme.QuickViewWeatherCondition_fontShadow = false;}
 					if (Line[9].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherCondition_fontOutline = true;}	else {ColorScheme.QuickViewWeatherCondition_fontOutline = false;}
-				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QuickViewWeather:TEMP") {
+				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QUICKVIEWWEATHER:TEMP") {
 					ColorScheme.QuickViewWeatherTemp_BackColor = Color.FromArgb(Convert.ToInt32(Line[2]));
 					if (Line[3].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherTemp_isGradient = true;}	else {ColorScheme.QuickViewWeatherTemp_isGradient = false;}
 					ColorScheme.QuickViewWeatherTemp_BackColor2 = Color.FromArgb(Convert.ToInt32(Line[4]));
@@ -320,7 +320,7 @@ namespace QuickViewWeather
 					
 					if (Line[8].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherTemp_fontShadow = true;}	else {ColorScheme.QuickViewWeatherTemp_fontShadow = false;}
 					if (Line[9].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherTemp_fontOutline = true;}	else {ColorScheme.QuickViewWeatherTemp_fontOutline = false;}
-				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QuickViewWeather:DEW") {
+				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QUICKVIEWWEATHER:DEW") {
 					ColorScheme.QuickViewWeatherDew_BackColor = Color.FromArgb(Convert.ToInt32(Line[2]));
 					if (Line[3].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherDew_isGradient = true;}	else {ColorScheme.QuickViewWeatherDew_isGradient = false;}
 					ColorScheme.QuickViewWeatherDew_BackColor2 = Color.FromArgb(Convert.ToInt32(Line[4]));
@@ -338,7 +338,7 @@ namespace QuickViewWeather
 
 					if (Line[8].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherDew_fontShadow = true;}	else {ColorScheme.QuickViewWeatherDew_fontShadow = false;}
 					if (Line[9].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherDew_fontOutline = true;}	else {ColorScheme.QuickViewWeatherDew_fontOutline = false;}
-				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QuickViewWeather:WIND") {
+				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QUICKVIEWWEATHER:WIND") {
 					ColorScheme.QuickViewWeatherWind_BackColor = Color.FromArgb(Convert.ToInt32(Line[2]));
 					if (Line[3].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherWind_isGradient = true;}	else {ColorScheme.QuickViewWeatherWind_isGradient = false;}
 					ColorScheme.QuickViewWeatherWind_BackColor2 = Color.FromArgb(Convert.ToInt32(Line[4]));
@@ -356,7 +356,7 @@ namespace QuickViewWeather
 					
 					if (Line[8].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherWind_fontShadow = true;}	else {ColorScheme.QuickViewWeatherWind_fontShadow = false;}
 					if (Line[9].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherWind_fontOutline = true;}	else {ColorScheme.QuickViewWeatherWind_fontOutline = false;}
-				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QuickViewWeather:HEAT") {
+				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QUICKVIEWWEATHER:HEAT") {
 					ColorScheme.QuickViewWeatherHeat_BackColor = Color.FromArgb(Convert.ToInt32(Line[2]));
 					if (Line[3].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherHeat_isGradient = true;}	else {ColorScheme.QuickViewWeatherHeat_isGradient = false;}
 					ColorScheme.QuickViewWeatherHeat_BackColor2 = Color.FromArgb(Convert.ToInt32(Line[4]));
@@ -375,7 +375,7 @@ namespace QuickViewWeather
 					
 					if (Line[8].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherHeat_fontShadow = true;}	else {ColorScheme.QuickViewWeatherHeat_fontShadow = false;}
 					if (Line[9].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherHeat_fontOutline = true;}	else {ColorScheme.QuickViewWeatherHeat_fontOutline = false;}
-				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QuickViewWeather:CHILL") {
+				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QUICKVIEWWEATHER:CHILL") {
 					ColorScheme.QuickViewWeatherChill_BackColor = Color.FromArgb(Convert.ToInt32(Line[2]));
 					if (Line[3].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherChill_isGradient = true;}	else {ColorScheme.QuickViewWeatherChill_isGradient = false;}
 					ColorScheme.QuickViewWeatherChill_BackColor2 = Color.FromArgb(Convert.ToInt32(Line[4]));
@@ -393,7 +393,7 @@ namespace QuickViewWeather
 
 					if (Line[8].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherChill_fontShadow = true;}	else {ColorScheme.QuickViewWeatherChill_fontShadow = false;}
 					if (Line[9].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherChill_fontOutline = true;}	else {ColorScheme.QuickViewWeatherChill_fontOutline = false;}
-				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QuickViewWeather:VISIBILITY") {
+				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QUICKVIEWWEATHER:VISIBILITY") {
 					ColorScheme.QuickViewWeatherVisibility_BackColor = Color.FromArgb(Convert.ToInt32(Line[2]));
 					if (Line[3].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherVisibility_isGradient = true;}	else {ColorScheme.QuickViewWeatherVisibility_isGradient = false;}
 					ColorScheme.QuickViewWeatherVisibility_BackColor2 = Color.FromArgb(Convert.ToInt32(Line[4]));
@@ -411,7 +411,7 @@ namespace QuickViewWeather
 
 					if (Line[8].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherVisibility_fontShadow = true;}	else {ColorScheme.QuickViewWeatherVisibility_fontShadow = false;}
 					if (Line[9].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherVisibility_fontOutline = true;}	else {ColorScheme.QuickViewWeatherVisibility_fontOutline = false;}
-				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QuickViewWeather:PRESSURE") {
+				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QUICKVIEWWEATHER:PRESSURE") {
 					ColorScheme.QuickViewWeatherPressure_BackColor = Color.FromArgb(Convert.ToInt32(Line[2]));
 					if (Line[3].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherPressure_isGradient = true;}	else {ColorScheme.QuickViewWeatherPressure_isGradient = false;}
 					ColorScheme.QuickViewWeatherPressure_BackColor2 = Color.FromArgb(Convert.ToInt32(Line[4]));
@@ -430,7 +430,7 @@ namespace QuickViewWeather
 					
 					if (Line[8].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherPressure_fontShadow = true;}	else {ColorScheme.QuickViewWeatherPressure_fontShadow = false;}
 					if (Line[9].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherPressure_fontOutline = true;}	else {ColorScheme.QuickViewWeatherPressure_fontOutline = false;}
-				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QuickViewWeather:HUMIDITY") {
+				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QUICKVIEWWEATHER:HUMIDITY") {
 					ColorScheme.QuickViewWeatherHumidity_BackColor = Color.FromArgb(Convert.ToInt32(Line[2]));
 					if (Line[3].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherHumidity_isGradient = true;}	else {ColorScheme.QuickViewWeatherHumidity_isGradient = false;}
 					ColorScheme.QuickViewWeatherHumidity_BackColor2 = Color.FromArgb(Convert.ToInt32(Line[4]));
@@ -449,7 +449,7 @@ namespace QuickViewWeather
 					
 					if (Line[8].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherHumidity_fontShadow = true;}	else {ColorScheme.QuickViewWeatherHumidity_fontShadow = false;}
 					if (Line[9].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherHumidity_fontOutline = true;}	else {ColorScheme.QuickViewWeatherHumidity_fontOutline = false;}
-				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QuickViewWeather:ALERTHEADER") {
+				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QUICKVIEWWEATHER:ALERTHEADER") {
 					ColorScheme.QuickViewWeatherAlertHeader_BackColor = Color.FromArgb(Convert.ToInt32(Line[2]));
 					if (Line[3].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherAlertHeader_isGradient = true;}	else {ColorScheme.QuickViewWeatherAlertHeader_isGradient = false;}
 					ColorScheme.QuickViewWeatherAlertHeader_BackColor2 = Color.FromArgb(Convert.ToInt32(Line[4]));
@@ -467,7 +467,7 @@ namespace QuickViewWeather
 
 					if (Line[8].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherAlertHeader_fontShadow = true;}	else {ColorScheme.QuickViewWeatherAlertHeader_fontShadow = false;}
 					if (Line[9].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherAlertHeader_fontOutline = true;}	else {ColorScheme.QuickViewWeatherAlertHeader_fontOutline = false;}
-				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QuickViewWeather:ALERTLINK") {
+				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QUICKVIEWWEATHER:ALERTLINK") {
 					ColorScheme.QuickViewWeatherAlertLink_BackColor = Color.FromArgb(Convert.ToInt32(Line[2]));
 					if (Line[3].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherAlertLink_isGradient = true;}	else {ColorScheme.QuickViewWeatherAlertLink_isGradient = false;}
 					ColorScheme.QuickViewWeatherAlertLink_BackColor2 = Color.FromArgb(Convert.ToInt32(Line[4]));
@@ -485,7 +485,7 @@ namespace QuickViewWeather
 
 					if (Line[8].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherAlertLink_fontShadow = true;}	else {ColorScheme.QuickViewWeatherAlertLink_fontShadow = false;}
 					if (Line[9].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherAlertLink_fontOutline = true;}	else {ColorScheme.QuickViewWeatherAlertLink_fontOutline = false;}
-				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QuickViewWeather:ALERTBOX") {
+				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QUICKVIEWWEATHER:ALERTBOX") {
 					ColorScheme.QuickViewWeatherAlertBox_BackColor = Color.FromArgb(Convert.ToInt32(Line[2]));
 					if (Line[3].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherAlertBox_isGradient = true;}	else {ColorScheme.QuickViewWeatherAlertBox_isGradient = false;}
 					ColorScheme.QuickViewWeatherAlertBox_BackColor2 = Color.FromArgb(Convert.ToInt32(Line[4]));
@@ -503,7 +503,7 @@ namespace QuickViewWeather
 
 					if (Line[8].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherAlertBox_fontShadow = true;}	else {ColorScheme.QuickViewWeatherAlertBox_fontShadow = false;}
 					if (Line[9].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherAlertBox_fontOutline = true;}	else {ColorScheme.QuickViewWeatherAlertBox_fontOutline = false;}
-				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QuickViewWeather:CONDITIONSUPDATE") {
+				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QUICKVIEWWEATHER:CONDITIONSUPDATE") {
 					ColorScheme.QuickViewWeatherConditionsUpdate_BackColor = Color.FromArgb(Convert.ToInt32(Line[2]));
 					if (Line[3].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherConditionsUpdate_isGradient = true;}	else {ColorScheme.QuickViewWeatherConditionsUpdate_isGradient = false;}
 					ColorScheme.QuickViewWeatherConditionsUpdate_BackColor2 = Color.FromArgb(Convert.ToInt32(Line[4]));
@@ -521,7 +521,7 @@ namespace QuickViewWeather
 
 					if (Line[8].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherConditionsUpdate_fontShadow = true;}	else {ColorScheme.QuickViewWeatherConditionsUpdate_fontShadow = false;}
 					if (Line[9].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherConditionsUpdate_fontOutline = true;}	else {ColorScheme.QuickViewWeatherConditionsUpdate_fontOutline = false;}
-				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QuickViewWeather:ALERTUPDATE") {
+				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QUICKVIEWWEATHER:ALERTUPDATE") {
 					ColorScheme.QuickViewWeatherAlertUpdate_BackColor = Color.FromArgb(Convert.ToInt32(Line[2]));
 					if (Line[3].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherAlertUpdate_isGradient = true;}	else {ColorScheme.QuickViewWeatherAlertUpdate_isGradient = false;}
 					ColorScheme.QuickViewWeatherAlertUpdate_BackColor2 = Color.FromArgb(Convert.ToInt32(Line[4]));
@@ -539,7 +539,7 @@ namespace QuickViewWeather
 
 					if (Line[8].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherAlertUpdate_fontShadow = true;}	else {ColorScheme.QuickViewWeatherAlertUpdate_fontShadow = false;}
 					if (Line[9].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherAlertUpdate_fontOutline = true;}	else {ColorScheme.QuickViewWeatherAlertUpdate_fontOutline = false;}
-				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QuickViewWeather:RADARUPDATE") {
+				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QUICKVIEWWEATHER:RADARUPDATE") {
 					ColorScheme.QuickViewWeatherRadarUpdate_BackColor = Color.FromArgb(Convert.ToInt32(Line[2]));
 					if (Line[3].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherRadarUpdate_isGradient = true;}	else {ColorScheme.QuickViewWeatherRadarUpdate_isGradient = false;}
 					ColorScheme.QuickViewWeatherRadarUpdate_BackColor2 = Color.FromArgb(Convert.ToInt32(Line[4]));
@@ -557,7 +557,7 @@ namespace QuickViewWeather
 
 					if (Line[8].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherRadarUpdate_fontShadow = true;}	else {ColorScheme.QuickViewWeatherRadarUpdate_fontShadow = false;}
 					if (Line[9].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherRadarUpdate_fontOutline = true;}	else {ColorScheme.QuickViewWeatherRadarUpdate_fontOutline = false;}
-				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QuickViewWeather:SATELLITEUPDATE") {
+				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QUICKVIEWWEATHER:SATELLITEUPDATE") {
 					ColorScheme.QuickViewWeatherSatelliteUpdate_BackColor = Color.FromArgb(Convert.ToInt32(Line[2]));
 					if (Line[3].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherSatelliteUpdate_isGradient = true;}	else {ColorScheme.QuickViewWeatherSatelliteUpdate_isGradient = false;}
 					ColorScheme.QuickViewWeatherSatelliteUpdate_BackColor2 = Color.FromArgb(Convert.ToInt32(Line[4]));
@@ -575,7 +575,7 @@ namespace QuickViewWeather
 
 					if (Line[8].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherSatelliteUpdate_fontShadow = true;}	else {ColorScheme.QuickViewWeatherSatelliteUpdate_fontShadow = false;}
 					if (Line[9].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherSatelliteUpdate_fontOutline = true;}	else {ColorScheme.QuickViewWeatherSatelliteUpdate_fontOutline = false;}
-				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QuickViewWeather:LOCALHEADER") {
+				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QUICKVIEWWEATHER:LOCALHEADER") {
 					ColorScheme.QuickViewWeatherLocalHeader_BackColor = Color.FromArgb(Convert.ToInt32(Line[2]));
 					if (Line[3].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherLocalHeader_isGradient = true;}	else {ColorScheme.QuickViewWeatherLocalHeader_isGradient = false;}
 					ColorScheme.QuickViewWeatherLocalHeader_BackColor2 = Color.FromArgb(Convert.ToInt32(Line[4]));
@@ -593,7 +593,7 @@ namespace QuickViewWeather
 
 					if (Line[8].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherLocalHeader_fontShadow = true;}	else {ColorScheme.QuickViewWeatherLocalHeader_fontShadow = false;}
 					if (Line[9].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherLocalHeader_fontOutline = true;}	else {ColorScheme.QuickViewWeatherLocalHeader_fontOutline = false;}
-				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QuickViewWeather:LOCALTIME") {
+				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QUICKVIEWWEATHER:LOCALTIME") {
 					ColorScheme.QuickViewWeatherLocalTime_BackColor = Color.FromArgb(Convert.ToInt32(Line[2]));
 					if (Line[3].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherLocalTime_isGradient = true;}	else {ColorScheme.QuickViewWeatherLocalTime_isGradient = false;}
 					ColorScheme.QuickViewWeatherLocalTime_BackColor2 = Color.FromArgb(Convert.ToInt32(Line[4]));
@@ -611,7 +611,7 @@ namespace QuickViewWeather
 					
 					if (Line[8].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherLocalTime_fontShadow = true;}	else {ColorScheme.QuickViewWeatherLocalTime_fontShadow = false;}
 					if (Line[9].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherLocalTime_fontOutline = true;}	else {ColorScheme.QuickViewWeatherLocalTime_fontOutline = false;}
-				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QuickViewWeather:UTCHEADER") {
+				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QUICKVIEWWEATHER:UTCHEADER") {
 					ColorScheme.QuickViewWeatherUTCHeader_BackColor = Color.FromArgb(Convert.ToInt32(Line[2]));
 					if (Line[3].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherUTCHeader_isGradient = true;}	else {ColorScheme.QuickViewWeatherUTCHeader_isGradient = false;}
 					ColorScheme.QuickViewWeatherUTCHeader_BackColor2 = Color.FromArgb(Convert.ToInt32(Line[4]));
@@ -629,7 +629,7 @@ namespace QuickViewWeather
 
 					if (Line[8].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherUTCHeader_fontShadow = true;}	else {ColorScheme.QuickViewWeatherUTCHeader_fontShadow = false;}
 					if (Line[9].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherUTCHeader_fontOutline = true;}	else {ColorScheme.QuickViewWeatherUTCHeader_fontOutline = false;}
-				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QuickViewWeather:UTCTIME") {
+				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QUICKVIEWWEATHER:UTCTIME") {
 					ColorScheme.QuickViewWeatherUTCTime_BackColor = Color.FromArgb(Convert.ToInt32(Line[2]));
 					if (Line[3].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherUTCTime_isGradient = true;}	else {ColorScheme.QuickViewWeatherUTCTime_isGradient = false;}
 					ColorScheme.QuickViewWeatherUTCTime_BackColor2 = Color.FromArgb(Convert.ToInt32(Line[4]));
@@ -647,7 +647,7 @@ namespace QuickViewWeather
 
 					if (Line[8].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherUTCTime_fontShadow = true;}	else {ColorScheme.QuickViewWeatherUTCTime_fontShadow = false;}
 					if (Line[9].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherUTCTime_fontOutline = true;}	else {ColorScheme.QuickViewWeatherUTCTime_fontOutline = false;}
-				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QuickViewWeather:TEXTFORECAST") {
+				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QUICKVIEWWEATHER:TEXTFORECAST") {
 					ColorScheme.QuickViewWeatherTextForecast_BackColor = Color.FromArgb(Convert.ToInt32(Line[2]));
 					if (Line[3].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherTextForecast_isGradient = true;}	else {ColorScheme.QuickViewWeatherTextForecast_isGradient = false;}
 					ColorScheme.QuickViewWeatherTextForecast_BackColor2 = Color.FromArgb(Convert.ToInt32(Line[4]));
@@ -665,7 +665,7 @@ namespace QuickViewWeather
 
 					if (Line[8].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherTextForecast_fontShadow = true;}	else {ColorScheme.QuickViewWeatherTextForecast_fontShadow = false;}
 					if (Line[9].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherTextForecast_fontOutline = true;}	else {ColorScheme.QuickViewWeatherTextForecast_fontOutline = false;}
-				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QuickViewWeather:GRAPHICALFORECAST") {
+				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QUICKVIEWWEATHER:GRAPHICALFORECAST") {
 					ColorScheme.QuickViewWeatherGraphicalForecast_BackColor = Color.FromArgb(Convert.ToInt32(Line[2]));
 					if (Line[3].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherGraphicalForecast_isGradient = true;}	else {ColorScheme.QuickViewWeatherGraphicalForecast_isGradient = false;}
 					ColorScheme.QuickViewWeatherGraphicalForecast_BackColor2 = Color.FromArgb(Convert.ToInt32(Line[4]));
@@ -683,7 +683,7 @@ namespace QuickViewWeather
 
 					if (Line[8].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherGraphicalForecast_fontShadow = true;}	else {ColorScheme.QuickViewWeatherGraphicalForecast_fontShadow = false;}
 					if (Line[9].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherGraphicalForecast_fontOutline = true;}	else {ColorScheme.QuickViewWeatherGraphicalForecast_fontOutline = false;}
-				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QuickViewWeather:3DAYHISTORY") {
+				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QUICKVIEWWEATHER:3DAYHISTORY") {
 					ColorScheme.QuickViewWeather3DayHistory_BackColor = Color.FromArgb(Convert.ToInt32(Line[2]));
 					if (Line[3].ToUpper() == "TRUE") {ColorScheme.QuickViewWeather3DayHistory_isGradient = true;}	else {ColorScheme.QuickViewWeather3DayHistory_isGradient = false;}
 					ColorScheme.QuickViewWeather3DayHistory_BackColor2 = Color.FromArgb(Convert.ToInt32(Line[4]));
@@ -701,7 +701,7 @@ namespace QuickViewWeather
 
 					if (Line[8].ToUpper() == "TRUE") {ColorScheme.QuickViewWeather3DayHistory_fontShadow = true;}	else {ColorScheme.QuickViewWeather3DayHistory_fontShadow = false;}
 					if (Line[9].ToUpper() == "TRUE") {ColorScheme.QuickViewWeather3DayHistory_fontOutline = true;}	else {ColorScheme.QuickViewWeather3DayHistory_fontOutline = false;}
-				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QuickViewWeather:VIEWHISTORY") {
+				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QUICKVIEWWEATHER:VIEWHISTORY") {
 					ColorScheme.QuickViewWeatherViewHistory_BackColor = Color.FromArgb(Convert.ToInt32(Line[2]));
 					if (Line[3].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherViewHistory_isGradient = true;}	else {ColorScheme.QuickViewWeatherViewHistory_isGradient = false;}
 					ColorScheme.QuickViewWeatherViewHistory_BackColor2 = Color.FromArgb(Convert.ToInt32(Line[4]));
@@ -719,7 +719,7 @@ namespace QuickViewWeather
 
 					if (Line[8].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherViewHistory_fontShadow = true;}	else {ColorScheme.QuickViewWeatherViewHistory_fontShadow = false;}
 					if (Line[9].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherViewHistory_fontOutline = true;}	else {ColorScheme.QuickViewWeatherViewHistory_fontOutline = false;}
-				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QuickViewWeather:CONFIGURATION") {
+				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QUICKVIEWWEATHER:CONFIGURATION") {
 					ColorScheme.QuickViewWeatherConfiguration_BackColor = Color.FromArgb(Convert.ToInt32(Line[2]));
 					if (Line[3].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherConfiguration_isGradient = true;}	else {ColorScheme.QuickViewWeatherConfiguration_isGradient = false;}
 					ColorScheme.QuickViewWeatherConfiguration_BackColor2 = Color.FromArgb(Convert.ToInt32(Line[4]));
@@ -737,7 +737,7 @@ namespace QuickViewWeather
 
 					if (Line[8].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherConfiguration_fontShadow = true;}	else {ColorScheme.QuickViewWeatherConfiguration_fontShadow = false;}
 					if (Line[9].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherConfiguration_fontOutline = true;}	else {ColorScheme.QuickViewWeatherConfiguration_fontOutline = false;}
-				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QuickViewWeather:ABOUTLINK") {
+				} else if ((Line[0] + ":" + Line[1]).ToUpper() == "QUICKVIEWWEATHER:ABOUTLINK") {
 					ColorScheme.QuickViewWeatherAboutLink_BackColor = Color.FromArgb(Convert.ToInt32(Line[2]));
 					if (Line[3].ToUpper() == "TRUE") {ColorScheme.QuickViewWeatherAboutLink_isGradient = true;}	else {ColorScheme.QuickViewWeatherAboutLink_isGradient = false;}
 					ColorScheme.QuickViewWeatherAboutLink_BackColor2 = Color.FromArgb(Convert.ToInt32(Line[4]));

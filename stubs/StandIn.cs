@@ -72,6 +72,18 @@ namespace WeatherStandIn
 
         private void Serve(TcpClient client)
         {
+            try
+            {
+                Respond(client);
+            }
+            catch (Exception)
+            {
+                // The client went away, or the stand-in is stopping.
+            }
+        }
+
+        private void Respond(TcpClient client)
+        {
             using (client)
             {
                 NetworkStream stream = client.GetStream();

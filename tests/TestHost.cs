@@ -59,10 +59,16 @@ namespace QuickViewWeather.Tests
                 ConfigurationForm c = f as ConfigurationForm;
                 if (c == null)
                     return;
+                // Each page is opened first, as a person would, so that its list takes selections.
+                c.ConfigTab.SelectedIndex = 0;
+                Pump(50);
                 foreach (ListViewItem i in c.SiteList.Items)
                     i.Selected = i.Text == station;
+                c.ConfigTab.SelectedIndex = 1;
                 c.StateBox.SelectedIndex = c.StateBox.FindStringExact(radarState);
                 c.SiteBox.SelectedIndex = c.SiteBox.FindStringExact(radarSite);
+                c.ConfigTab.SelectedIndex = 2;
+                Pump(50);
                 foreach (ListViewItem i in c.ZonesList.Items)
                     i.Selected = i.Text == zoneState && i.SubItems[2].Text == zone;
             };

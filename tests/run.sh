@@ -7,4 +7,4 @@ dotnet build QuickViewWeather.Tests.csproj -c Debug -nologo -v q
 out=bin/Debug/net48
 cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/* "$out"/
 cd "$out"
-mono xunit.console.exe QuickViewWeather.Tests.dll -noshadow -parallel none -xml results.xml "$@"
+mono xunit.console.exe QuickViewWeather.Tests.dll -noshadow -noappdomain -parallel none -xml results.xml "$@"
