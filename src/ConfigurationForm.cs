@@ -53,6 +53,10 @@ namespace QuickViewWeather
             radBackColor = Color.Black;
 
             InitializeComponent();
+            // The lists get their windows now: under Mono a list without one keeps no selection,
+            // and the callers select the saved station and zone before the dialog is shown.
+            SiteList.Handle.ToString();
+            ZonesList.Handle.ToString();
 
             foreach (string[] state in RadarSites)
                 StateBox.Items.Add(state[0]);

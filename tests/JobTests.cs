@@ -251,6 +251,39 @@ namespace QuickViewWeather.Tests
         }
 
         [Fact]
+        public void ConfigurationShowsTheChoicesAndOkReloadsOnTheNewOnes()
+        {
+            TestHost host = Started(out wsHome home);
+            string shownSite = null;
+            host.OnDialog = f =>
+            {
+                ConfigurationForm c = f as ConfigurationForm;
+                if (c == null)
+                    return;
+                c.ConfigTab.SelectedIndex = 0;
+                Pump(50);
+                shownSite = c.SiteList.SelectedItems.Count > 0 ? c.SiteList.SelectedItems[0].Text : "";
+                // The last station and the last zone, each under a state filter.
+                c.ZoneStateFilterBox.SelectedIndex = c.ZoneStateFilterBox.FindStringExact("WI");
+                c.WarningsZoneFilterBox.SelectedIndex = c.WarningsZoneFilterBox.FindStringExact("WI");
+                Choose("KMSN", "Wisconsin", "Milwaukee (KMKX)", "WI", "041")(f);
+            };
+            host.Answering(() => Call(home, "ConfigButton_Click", home, EventArgs.Empty));
+            Assert.Equal("KDEH", shownSite);
+            Assert.Equal("http://weather.gov/data/current_obs/KMSN.xml", Get<string>(home, "xmlURL"));
+            Assert.Equal("MKX", Get<string>(home, "radSite"));
+            Assert.Equal("WI", Get<string>(home, "stateCode"));
+            Assert.Equal("041", Get<string>(home, "zoneCode"));
+            Assert.Equal("34 F (1 C)", Get<Label>(home, "TempLabel").Text);
+
+            // The saved file reads back to the same station and zone.
+            Set(home, "xmlURL", "");
+            host.Answering(() => Call(home, "LoadConfiguration"));
+            Assert.Equal("http://weather.gov/data/current_obs/KMSN.xml", Get<string>(home, "xmlURL"));
+            Assert.Equal("041", Get<string>(home, "zoneCode"));
+        }
+
+        [Fact]
         public void AboutShowsTheBuildDate()
         {
             TestHost host = Started(out wsHome home);
