@@ -291,7 +291,7 @@ namespace WeatherStandIn
         public static string ZoneForecast(WeatherData data, string zone)
         {
             return "<html>\n<body>\n<table>\n<tr><td><a href=\"http://www.weather.gov/glossary/index.php?word=Last+update\"><b>Last Update:</b></a> "
-                + DateTime.Now.ToString("h:mm tt MMM d, yyyy", CultureInfo.InvariantCulture) + "<br></td></tr>\n<tr><td>\n"
+                + DateTime.Now.ToString("h:mm tt MMM d, yyyy", CultureInfo.InvariantCulture) + "<br></td>\n</tr>\n<tr><td>\n"
                 + "<img alt=\"Detailed text forecast\" src=\"/images/wtf/dtf.gif\">\n<br>\n" + data.Zone(zone) + "</td>\n</tr>\n</table>\n</body>\n</html>\n";
         }
 
