@@ -67,6 +67,9 @@ namespace QuickViewWeather
             this.TipTimer = new System.Windows.Forms.Timer(this.components);
             this.TestTimer = new System.Windows.Forms.Timer(this.components);
             this.WeatherIcon = new System.Windows.Forms.NotifyIcon(this.components);
+            // Mono's NotifyIcon(IContainer) does not join the container: joined here, the icon is
+            // disposed with the window, or its finalizer keeps the process alive after Exit.
+            this.components.Add(this.WeatherIcon);
             this.IconMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.showQuickViewWeatherWindowToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem4 = new System.Windows.Forms.ToolStripSeparator();
