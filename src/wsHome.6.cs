@@ -145,6 +145,7 @@ namespace QuickViewWeather {
 			// Runs even after a failed download, so the summary shows whatever is still in
 			// warnings and formatTitle.
 			this.AlertsSummaryBox.Text = "";
+			this.AlertsList.Items.Clear();
 			if (this.formatTitle == "None") {
 				this.balloon.ActiveAlertsBox.Text = "No Alerts";
 				this.AlertsSummaryBox.Text = "No Alerts";
@@ -153,7 +154,6 @@ namespace QuickViewWeather {
 				}
 			} else {
 				this.balloon.ActiveAlertsBox.Text = "";
-				this.AlertsList.Items.Clear();
                 // Walks the whole warnings array rather than the feed row count. Every non-empty
                 // title is listed.
                 for (int i = 0; i < this.warnings.GetLength(0); i++) {

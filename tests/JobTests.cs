@@ -104,6 +104,12 @@ namespace QuickViewWeather.Tests
             Call(home, "CheckToSeeIfNeedTicker");
             Assert.True(Get<HPAlertTicker>(home, "at").Visible);
             Assert.Equal("UNTIL 9:45 PM", Get<string>(home, "balloonWarnText"));
+
+            // When the last alert ends, the list empties.
+            EditData("alert|IAZ011|", "#|");
+            Call(home, "GetAlerts");
+            Assert.Empty(list.Items);
+            Assert.Equal("No Alerts", Get<RichTextBox>(home, "AlertsSummaryBox").Text);
         }
 
         [Fact]
