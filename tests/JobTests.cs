@@ -129,7 +129,7 @@ namespace QuickViewWeather.Tests
             Assert.NotNull(Get<BalloonForm>(home, "balloon").RadarPicture.Image);
             using (Bitmap merged = new Bitmap(AppPath + "current.gif"))
             {
-                Assert.Equal(Color.FromArgb(212, 0, 0).ToArgb(), merged.GetPixel(310, 270).ToArgb());   // 55 dBZ
+                Assert.Equal(Color.FromArgb(212, 0, 0).ToArgb(), merged.GetPixel(310, 281).ToArgb());   // 55 dBZ, below the city label
                 Assert.Equal(Color.FromArgb(1, 159, 244).ToArgb(), merged.GetPixel(150, 120).ToArgb());   // 10 dBZ
             }
 
@@ -147,7 +147,7 @@ namespace QuickViewWeather.Tests
             Call(home, "DownloadRadar");
             using (Bitmap merged = new Bitmap(AppPath + "current.gif"))
             {
-                Assert.Equal(Color.FromArgb(0, 0, 170).ToArgb(), merged.GetPixel(310, 270).ToArgb());
+                Assert.Equal(Color.FromArgb(0, 0, 170).ToArgb(), merged.GetPixel(310, 281).ToArgb());
                 Assert.Equal(Color.Black.ToArgb(), merged.GetPixel(150, 120).ToArgb());
                 Assert.Equal(Color.FromArgb(0, 0, 170).ToArgb(), merged.GetPixel(585, 318).ToArgb());      // legend swatch
             }
