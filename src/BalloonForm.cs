@@ -307,6 +307,11 @@ namespace QuickViewWeather
 			// Required for Windows Form Designer support
 			//
 			InitializeComponent();
+			// Mono draws no label lower than one line of its font, and the font scaling can make
+			// these labels that low: each is made at least one line high.
+			foreach (Control c in this.Controls)
+				if (c is Label)
+					c.Height = Math.Max(c.Height, TextRenderer.MeasureText("X", c.Font).Height);
 			this.SetColorScheme();
 		}
 		private void SetColorScheme()

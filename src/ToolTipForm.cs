@@ -10,6 +10,8 @@ namespace QuickViewWeather
         public ToolTipForm()
         {
             InitializeComponent();
+            // Mono draws no label lower than one line of its font: the location line keeps one.
+            LocationLabel.Height = System.Math.Max(LocationLabel.Height, TextRenderer.MeasureText("X", LocationLabel.Font).Height);
         }
     }
 }

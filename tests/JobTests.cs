@@ -305,6 +305,11 @@ namespace QuickViewWeather.Tests
             Assert.True(Get<BalloonForm>(home, "balloon").Visible);
             Call(home, "WeatherIcon_MouseMove", home, new MouseEventArgs(MouseButtons.None, 0, 0, 0, 0));
             Assert.True(Get<ToolTipForm>(home, "ttf").Visible);
+            // Mono draws no label lower than one line of its font.
+            foreach (Form shown in new Form[] { Get<BalloonForm>(home, "balloon"), Get<ToolTipForm>(home, "ttf") })
+                foreach (Control c in shown.Controls)
+                    if (c is Label && c.Visible)
+                        Assert.True(c.Height >= TextRenderer.MeasureText("X", c.Font).Height, shown.Name + "." + c.Name + " is " + c.Height + " px high");
             Call(home, "TipTimer_Tick", home, EventArgs.Empty);
             Assert.False(Get<ToolTipForm>(home, "ttf").Visible);
 
