@@ -183,6 +183,12 @@ namespace QuickViewWeather
 
         private void ButtonOK_Click(object sender, EventArgs e)
         {
+            // LoadConfiguration reads no empty value, and City is the only field typed in.
+            if (FGCityBox.Text.Trim() == "")
+            {
+                MessageBox.Show("A city is needed for the graphical forecast.", "QuickView Weather", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
             // ZonesPointer is always the Codes row; the filtered pointer is the row in the list
             // as shown, which DoConfiguration selects again under the same filter.
             int filteredPointer = 0;

@@ -261,11 +261,18 @@ namespace QuickViewWeather.Tests
         {
             TestHost host = Started(out wsHome home);
             string shownSite = null;
+            bool keptOpen = false;
             host.OnDialog = f =>
             {
                 ConfigurationForm c = f as ConfigurationForm;
                 if (c == null)
                     return;
+                // OK with no City says so, writes nothing and leaves the dialog open.
+                string saved = File.ReadAllText(AppPath + "QuickViewWeather.cfg");
+                c.FGCityBox.Text = "";
+                host.Answering(() => Call(c, "ButtonOK_Click", c, EventArgs.Empty));
+                keptOpen = c.Visible && File.ReadAllText(AppPath + "QuickViewWeather.cfg") == saved;
+                c.FGCityBox.Text = "Madison";
                 c.ConfigTab.SelectedIndex = 0;
                 Pump(50);
                 shownSite = c.SiteList.SelectedItems.Count > 0 ? c.SiteList.SelectedItems[0].Text : "";
@@ -275,6 +282,9 @@ namespace QuickViewWeather.Tests
                 Choose("KMSN", "Wisconsin", "Milwaukee (KMKX)", "WI", "041")(f);
             };
             host.Answering(() => Call(home, "ConfigButton_Click", home, EventArgs.Empty));
+            Assert.True(host.Saw("A city is needed"));
+            Assert.True(keptOpen);
+            Assert.Equal("Madison", Get<string>(home, "fgCity"));
             Assert.Equal("KDEH", shownSite);
             Assert.Equal("http://weather.gov/data/current_obs/KMSN.xml", Get<string>(home, "xmlURL"));
             Assert.Equal("MKX", Get<string>(home, "radSite"));
