@@ -48,6 +48,7 @@ namespace QuickViewWeather
                     forecasts[slot].Text = String.Join(" ", parts, 2, parts.Length - 3);
                     temps[slot].Text = parts[parts.Length - 1].Replace("&deg;", "°");
                     temps[slot].Visible = true;
+                    temps[slot].Left = names[slot].Left + (names[slot].Width - temps[slot].Width) / 2;
                     slot++;
                 }
                 sr.Dispose();

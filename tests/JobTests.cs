@@ -247,6 +247,12 @@ namespace QuickViewWeather.Tests
             Assert.Equal("Thursday Night", fg.DaySlot9Label.Text);
             Assert.Equal("Lo 2°F", fg.DaySlot9TempLabel.Text);
             Assert.Equal(55, imageWidth);
+            // Each temperature stands centred under its own period's name.
+            for (int i = 1; i <= 9; i++)
+            {
+                Label name = Get<Label>(fg, "DaySlot" + i + "Label"), temp = Get<Label>(fg, "DaySlot" + i + "TempLabel");
+                Assert.True(Math.Abs(name.Left + name.Width / 2 - (temp.Left + temp.Width / 2)) <= 1, "slot " + i);
+            }
 
             Set(home, "fgCity", "Nowhere");
             host.Opened.Clear();
