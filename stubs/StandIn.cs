@@ -109,8 +109,10 @@ namespace WeatherStandIn
                     type = "text/plain";
                     body = Encoding.ASCII.GetBytes(ex.Message);
                 }
+                // Mono's client reads Proxy-Connection through a proxy: without it, it would send its
+                // next request on this connection, which is closed after the answer.
                 byte[] head = Encoding.ASCII.GetBytes("HTTP/1.1 " + status + (status == 200 ? " OK" : " Error") + "\r\nContent-Type: " + type
-                    + "\r\nContent-Length: " + body.Length + "\r\nLast-Modified: " + DateTime.UtcNow.ToString("R") + "\r\nConnection: close\r\n\r\n");
+                    + "\r\nContent-Length: " + body.Length + "\r\nLast-Modified: " + DateTime.UtcNow.ToString("R") + "\r\nConnection: close\r\nProxy-Connection: close\r\n\r\n");
                 stream.Write(head, 0, head.Length);
                 stream.Write(body, 0, body.Length);
             }
