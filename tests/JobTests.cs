@@ -216,10 +216,11 @@ namespace QuickViewWeather.Tests
         public void ThreeDayHistoryReadsTheStationsHistoryPage()
         {
             TestHost host = Started(out wsHome home);
+            string before = DateTime.Now.AddMinutes(-12).ToString("HH:mm");
             ThreeDayHistoryForm history = Dialog<ThreeDayHistoryForm>(host, () => Call(home, "ThreeDayHistoryButton_Click", home, EventArgs.Empty));
             Assert.Equal(4, history.HistoryView.Items.Count);
             ListViewItem.ListViewSubItemCollection newest = history.HistoryView.Items[0].SubItems;
-            Assert.Equal(DateTime.Now.AddMinutes(-12).ToString("HH:mm"), newest[1].Text);
+            Assert.Contains(newest[1].Text, new[] { before, DateTime.Now.AddMinutes(-12).ToString("HH:mm") });
             Assert.Equal(new[] { "28", "20", "NW 12 G 21", "30.12", "Light Snow", "0.00" }, new[] { newest[2].Text, newest[3].Text, newest[4].Text, newest[5].Text, newest[6].Text, newest[7].Text });
             Assert.Equal("33", history.HistoryView.Items[3].SubItems[2].Text);
             Assert.Equal("30.05", history.HistoryView.Items[3].SubItems[5].Text);
