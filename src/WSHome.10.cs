@@ -57,12 +57,15 @@ namespace QuickViewWeather
             }
             catch (Exception except)
             {
-                // A failed download is only reported on the label and does not end the method. The
-                // code below then loads whatever satellite.jpg is already on disk, left by an
-                // earlier run or partly written by this one.
+                // A failed download is reported on the label; the pictures keep the last image
+                // and the next try is in 15 minutes.
                 errCode = 0;
                 errString = except.Message;
                 LastErrorLabel.Text = errCode.ToString() + ", " + errString;
+                client.Dispose();
+                satNextTime = System.DateTime.Now.AddMinutes(15);
+                SatelliteTimer.Enabled = true;
+                return;
             }
 
             client.Dispose();
@@ -356,7 +359,7 @@ namespace QuickViewWeather
 
             // The config file is read one "KEY|value" line at a time, and keys are compared
             // without regard to case. A line with no '|' or an empty value leaves parts[1]
-            // missing, and that line throws.
+            // missing, and that line throws and is skipped.
             StreamReader sr = new StreamReader(appPath + "QuickViewWeather.cfg");
             string s = "";
             string[] arrVals = { "|" };
@@ -364,6 +367,8 @@ namespace QuickViewWeather
             {
 
                 s = sr.ReadLine();
+                // A line that throws is reported and skipped, and the rest of the file is read.
+                try {
                 string[] parts = s.Split(arrVals, StringSplitOptions.RemoveEmptyEntries);
                 // SITESTATE must come before SITEPOINTER and SITEFILTEREDPOINTER in the file,
                 // because those two check the filter box text to decide which pointer applies.
@@ -635,7 +640,11 @@ namespace QuickViewWeather
                 }
                 else
                     MessageBox.Show("Invalid Configuration Key!\n\nKey Name: " + parts[0] + "\nKey Value: " + parts[1], "QuickView Weather", MessageBoxButtons.OK, MessageBoxIcon.Error);
-
+                } catch (Exception ex) {
+                    errCode = 0;
+                    errString = ex.Message;
+                    LastErrorLabel.Text = errCode.ToString() + ", " + errString;
+                }
             }
 
             // This runs after the loop so that the SPLASHRADARX and SPLASHRADARY values have been

@@ -82,13 +82,15 @@ namespace QuickViewWeather
             frmConfiguration.StartPosition = FormStartPosition.CenterScreen;
             frmConfiguration.ShowDialog();
            
-            // Application.Exit only posts the request to quit and then returns. A caller that goes
-            // on will still try to open the missing file.
+            // Application.Exit only posts the request to quit and then returns, so, as for an
+            // expired demo, the windows are closed too and the callers stop the load.
             if (!File.Exists(appPath + "QuickViewWeather.cfg"))
             {
                 MessageBox.Show("There are no options set up!  Program can not continue.  Please restart the program and configure the options.", "QuickView Weather", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 frmConfiguration.Dispose();
 
+                Close();
+                CloseOpenForms();
                 System.Windows.Forms.Application.Exit();
                 return;
             }
@@ -113,8 +115,10 @@ namespace QuickViewWeather
             if (!File.Exists(appPath + "QuickViewWeather.cfg"))
             {
                 // This runs first so the file exists before the reader below opens it. If the user
-                // saved nothing, the StreamReader throws.
+                // saved nothing, the program is closing and nothing is read.
                 GetDefaultOptions();
+                if (!File.Exists(appPath + "QuickViewWeather.cfg"))
+                    return;
             }
 
             // ***** Open and process QuickViewWeather.cfg file *****
@@ -1034,7 +1038,7 @@ namespace QuickViewWeather
             TimeTimer.Enabled = false;
             RadarTimer.Enabled = false;
             UpdateTimer.Enabled = false;
-            SatellitePicture.Enabled = false;
+            SatelliteTimer.Enabled = false;
             SlideTickerTimer.Enabled = false;
             AlertsTimer.Enabled = false;
 

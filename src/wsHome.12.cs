@@ -87,15 +87,14 @@ namespace QuickViewWeather
         }
 
         /// <summary>
-        /// The balloon's UTCLabel is set from DateTime.Now in 24-hour form, not from UtcNow, so it
-        /// shows local time unlike UTCTimeLabel.
+        /// Shows local time and UTC on this form, and the same on the balloon's clock.
         /// </summary>
         private void TimeTimer_Tick(object sender, System.EventArgs e)
         {
             LocalTimeLabel.Text = DateTime.Now.ToString("MM/dd/yyyy - hh:mm:ss tt");
             UTCTimeLabel.Text = DateTime.UtcNow.ToString("MM/dd/yyyy - HH:mm:ss");
             balloon.CurrentLabel.Text = DateTime.Now.ToString("hh:mm:ss tt");
-            balloon.UTCLabel.Text = DateTime.Now.ToString("HH:mm:ss");
+            balloon.UTCLabel.Text = DateTime.UtcNow.ToString("HH:mm:ss");
             
         }
 
@@ -435,13 +434,13 @@ namespace QuickViewWeather
             bw.Show();
             ForecastButton.Enabled = false;
             this.Cursor = Cursors.WaitCursor;
+            StreamReader r2 = null;
             try
             {
-                WebClient wc = new WebClient();
-                wc.DownloadFile("http://forecast.weather.gov/MapClick.php?zoneid=" + stateCode + "Z" + zoneCode, appPath + "Forecast.html");
-                wc.Dispose();
+                using (WebClient wc = new WebClient())
+                    wc.DownloadFile("http://forecast.weather.gov/MapClick.php?zoneid=" + stateCode + "Z" + zoneCode, appPath + "Forecast.html");
 
-                StreamReader r2 = new StreamReader(appPath + "Forecast.html");
+                r2 = new StreamReader(appPath + "Forecast.html");
                 string fields = "";
                 int intCount2 = 0;
                 // ReadLine returns null at end of file, and the IndexOf call would then throw.
@@ -481,6 +480,8 @@ namespace QuickViewWeather
             }
             catch (Exception ex)
             {
+                if (r2 != null)
+                    r2.Dispose();
                 MessageBox.Show("Invalid Forecast Zone:  Although it should work for alerts, foreasts " +
                     "are not valid with the selected zone ID.  Please choose another one from the configuration screen.",
                     "Forecast Zone Error",

@@ -93,6 +93,9 @@ namespace QuickViewWeather
 	    // The configuration is loaded before SetColorScheme, because the scheme is applied from
 	    // the loaded settings.
 	    LoadConfiguration();
+	    // A first run left without saving options has closed the program.
+	    if (!File.Exists(appPath + "QuickViewWeather.cfg"))
+		return;
 	    SetColorScheme();
 			
 	    ld.StartPosition = FormStartPosition.Manual;

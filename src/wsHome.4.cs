@@ -305,6 +305,7 @@ namespace QuickViewWeather
             }
             i++;
           }
+          reader.Close();
 
           // Writing the file replaces any earlier Zones.xml. Only the data goes into it, with no
           // schema.

@@ -146,7 +146,7 @@ namespace QuickViewWeather
                                       weatherDS.Tables[element].Rows[0]["wind_dir"].ToString(),
                                       wChill,
                                       hIndex,
-                                      weatherDS.Tables[element].Rows[0]["pressure_in"].ToString(),
+                                      pIn,
                                       wSpeed);
 
                     // The trend is the new reading minus the previous one, for example 72 - 70 =
@@ -229,7 +229,7 @@ namespace QuickViewWeather
                                           weatherDS.Tables[element].Rows[0]["wind_dir"].ToString(),
                                           wChill,
                                           hIndex,
-                                          weatherDS.Tables[element].Rows[0]["pressure_in"].ToString(),
+                                          pIn,
                                           wSpeed);
                     }
                 }
@@ -427,7 +427,7 @@ namespace QuickViewWeather
                                      weatherDS.Tables[element].Rows[0]["wind_dir"].ToString() + " at " +
                                      weatherDS.Tables[element].Rows[0]["wind_mph"].ToString() + " mph\nWind Gusts: " + wSpeed +
                                      " mph\nPressure: " +
-                                     weatherDS.Tables[element].Rows[0]["pressure_in"].ToString() +
+                                     pIn +
                                      "\"\nVisibility: " + weatherDS.Tables[element].Rows[0]["visibility_mi"] +
                                      " miles\nHeat Index: " + hIndex + "°F\nWind Chill: " + wChill + "°F" ;
 
@@ -600,7 +600,8 @@ namespace QuickViewWeather
             balloon.ConditionsLabel.Text = bConditions;
             balloon.TemperatureLabel.Text = "Temperature:  " + bTemp;
             balloon.DewpointLabel.Text = "Dewpoint:  " + bDew;
-            balloon.ConditionsImage.Image = new Bitmap(bIcon);
+            using (Bitmap iconFile = new Bitmap(bIcon))
+                balloon.ConditionsImage.Image = new Bitmap(iconFile);
             balloon.WindLabel.Text = "Wind:  " + bWind;
             balloon.HeatIndexLabel.Text = "Heat Index:  " + bHeatIndex;
             balloon.WindChillLabel.Text = "Wind Chill:  " + bWindChill;
@@ -622,7 +623,7 @@ namespace QuickViewWeather
             if (alertCount >= 1)
                 curGraphic.DrawRectangle(new Pen(Color.Red), new Rectangle(0, 0, 15, 15));
 
-            WeatherIcon.Icon = Icon.FromHandle(curBitmap.GetHicon());
+            WeatherIcon.Icon = IconFromBitmap(curBitmap);
             curGraphic.Dispose();
             curBitmap.Dispose();
         }
@@ -820,13 +821,31 @@ namespace QuickViewWeather
             }
 
             //Update the temperature dynamic icon.
-            WeatherIcon.Icon = Icon.FromHandle(curBitmap.GetHicon());
+            WeatherIcon.Icon = IconFromBitmap(curBitmap);
 
             curGraphic.Dispose();
             curGraphic48.Dispose();
             curBitmap.Dispose();
             curBitmap48.Dispose();
             curIcon.Dispose();
+        }
+
+        [System.Runtime.InteropServices.DllImport("user32.dll")]
+        private static extern bool DestroyIcon(IntPtr handle);
+
+        /// <summary>
+        /// The tray icon for bmp: a copy that owns its own handle, so the handle GetHicon made can
+        /// be destroyed at once. Only Windows has DestroyIcon; Mono's GetHicon makes no icon handle.
+        /// </summary>
+        private static Icon IconFromBitmap(Bitmap bmp)
+        {
+            IntPtr handle = bmp.GetHicon();
+            Icon icon;
+            using (Icon shown = Icon.FromHandle(handle))
+                icon = (Icon)shown.Clone();
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                DestroyIcon(handle);
+            return icon;
         }
     }
 }

@@ -60,7 +60,7 @@ namespace QuickViewWeather {
 							// Kind code, where a lower number means more urgent: 0 warning, 1
 							// watch, 2 advisory, 3 outlook, 4 statement, 5 forecast. IndexOf > 0
 							// means a keyword at position 0 of the title does not match. A title
-							// with none of the keywords leaves the code unset.
+							// with none of the keywords gets 9, below every kind.
 							this.warnings[i, 3] = "0";
 						} else if (this.warnings[i, 0].IndexOf("Watch") > 0) {
 							this.warnings[i, 3] = "1";
@@ -72,6 +72,8 @@ namespace QuickViewWeather {
 							this.warnings[i, 3] = "4";
                         } else if (this.warnings[i, 0].IndexOf("Forecast") > 0) {
 							this.warnings[i, 3] = "5";
+						} else {
+							this.warnings[i, 3] = "9";
 						}
                         // check how many alerts we have
 						if (this.warnings[i, 2] != "") {
@@ -175,8 +177,8 @@ namespace QuickViewWeather {
 				}
 			}
             // Picks one alert for the balloon by a rank held in tornwarnning: tornado 7, severe
-            // thunderstorm 5, flood 2. A later item replaces the current one only if its rank is
-            // higher, so the strongest type wins and the first of equal rank stays.
+            // thunderstorm 5, flood 2, advisory 1. A later item replaces the current one only if its
+            // rank is higher, so the strongest type wins and the first of equal rank stays.
             tornwarnning = 0;
 			for (int j = 0; j < this.warnings.GetLength(0); j++) {
 					if (this.warnings[j, 0] != "") {
@@ -187,8 +189,8 @@ namespace QuickViewWeather {
 								this.balloonWarnCaption = this.warnings[j, 0];
                                 if (this.warnings[j, 2].IndexOf("UNTIL") >= 0) {
                                 	// Takes 13 characters starting at UNTIL, for example "UNTIL
-                                	// 9:45 PM". This throws if the description ends sooner.
-                                	this.balloonWarnText = this.warnings[j, 2].Substring(this.warnings[j, 2].IndexOf("UNTIL"), 13);
+                                	// 9:45 PM", or fewer where the description ends sooner.
+                                	this.balloonWarnText = this.warnings[j, 2].Substring(this.warnings[j, 2].IndexOf("UNTIL"), Math.Min(13, this.warnings[j, 2].Length - this.warnings[j, 2].IndexOf("UNTIL")));
                                 }
                                 else {
                                     this.balloonWarnText = "UNTIL FURTHER NOTICE";
@@ -200,7 +202,7 @@ namespace QuickViewWeather {
 							if (tornwarnning < 5) {
 								this.balloonWarnCaption = this.warnings[j, 0];
 								if (this.warnings[j, 2].IndexOf("UNTIL") >= 0) {
-                                    this.balloonWarnText = this.warnings[j, 2].Substring(this.warnings[j, 2].IndexOf("UNTIL"), 13);
+                                    this.balloonWarnText = this.warnings[j, 2].Substring(this.warnings[j, 2].IndexOf("UNTIL"), Math.Min(13, this.warnings[j, 2].Length - this.warnings[j, 2].IndexOf("UNTIL")));
 								}
 								else {
                                     this.balloonWarnText = "UNTIL FURTHER NOTICE";
@@ -212,7 +214,7 @@ namespace QuickViewWeather {
 							if (tornwarnning < 2) {
 								this.balloonWarnCaption = this.warnings[j, 0];
 								if (this.warnings[j, 2].IndexOf("UNTIL") >= 0) {
-                                    this.balloonWarnText = this.warnings[j, 2].Substring(this.warnings[j, 2].IndexOf("UNTIL"), 13);
+                                    this.balloonWarnText = this.warnings[j, 2].Substring(this.warnings[j, 2].IndexOf("UNTIL"), Math.Min(13, this.warnings[j, 2].Length - this.warnings[j, 2].IndexOf("UNTIL")));
 								}
 								else {
                                     this.balloonWarnText = "UNTIL FURTHER NOTICE";
@@ -223,8 +225,8 @@ namespace QuickViewWeather {
 
                         } else if (this.warnings[j, 0].IndexOf("Advisory") > 0) {
                             // Advisories show only while nothing of rank 2 or higher has been
-                            // picked. They never raise the rank, so a later flood item still
-                            // replaces them.
+                            // picked. They raise the rank to 1 only, so a later flood item still
+                            // replaces them and other items no longer clear them.
                             if (tornwarnning < 2) {
                                 this.balloonWarnCaption = this.warnings[j, 0];
 								if (this.warnings[j, 2].IndexOf("IN EFFECT FROM") >= 0) {
@@ -235,6 +237,7 @@ namespace QuickViewWeather {
 								else {
                                     this.balloonWarnText = "UNTIL FURTHER NOTICE";
 								}
+                                tornwarnning = 1;
                                 this.showWarningBalloon = false;
                             }
 						} else {
@@ -541,6 +544,7 @@ namespace QuickViewWeather {
             {
                 WebResponse objWebResponse = objWebRequest.GetResponse();
 				string thisLastUpdate = objWebResponse.Headers["Last-Modified"].ToString();
+				objWebResponse.Close();
 
 				if (thisLastUpdate != this.lastImageUpdate) {
 						this.lastImageUpdate = thisLastUpdate;

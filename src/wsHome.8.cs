@@ -38,6 +38,8 @@ namespace QuickViewWeather
 				// stay in its expected position. A line needs at least ten fields (indexes 0 to 9)
 				// to reach the shadow and outline flags, and at least two for the key test below.
 				Line = Config.Split(delimiters1, StringSplitOptions.RemoveEmptyEntries);
+				// A blank line has no key and is skipped.
+				if (Line.Length < 2) {continue;}
 				// Reset per line so style flags from the previous element (for example Bold) do
 				// not carry into this one.
 				thisStyle = System.Drawing.FontStyle.Regular;

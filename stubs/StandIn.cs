@@ -226,7 +226,8 @@ namespace WeatherStandIn
             sb.Append(Element("wind_mph", o[WeatherData.WindMph]));
             if (o[WeatherData.Gust] != "-")
                 sb.Append(Element("wind_gust_mph", o[WeatherData.Gust]));
-            sb.Append(Element("pressure_in", o[WeatherData.Pressure]));
+            if (o[WeatherData.Pressure] != "-")
+                sb.Append(Element("pressure_in", o[WeatherData.Pressure]));
             sb.Append(Element("dewpoint_string", o[WeatherData.Dew] + " F (" + Celsius(o[WeatherData.Dew]) + " C)"));
             sb.Append(Element("dewpoint_f", o[WeatherData.Dew]));
             if (o[WeatherData.Heat] != "-")

@@ -69,6 +69,13 @@ namespace QuickViewWeather.Tests
             Call(home, "GetCurrentConditions");
             Assert.Contains("404", Get<Label>(home, "LastErrorLabel").Text);
             Assert.Equal("27 F (-3 C)", Get<Label>(home, "TempLabel").Text);
+
+            // A report with no pressure shows 0 and updates the rest.
+            Set(home, "xmlURL", "http://weather.gov/data/current_obs/KDEH.xml");
+            EditData("obs|KDEH|95|27|20|NW|12|21|-|17|30.12", "obs|KDEH|5|29|20|NW|12|21|-|17|-");
+            Call(home, "GetCurrentConditions");
+            Assert.Equal("29 F (-2 C)", Get<Label>(home, "TempLabel").Text);
+            Assert.Equal("Pressure:  0 in.", Get<Label>(home, "PressureLabel").Text);
         }
 
         [Fact]
@@ -104,12 +111,22 @@ namespace QuickViewWeather.Tests
             Call(home, "CheckToSeeIfNeedTicker");
             Assert.True(Get<HPAlertTicker>(home, "at").Visible);
             Assert.Equal("UNTIL 9:45 PM", Get<string>(home, "balloonWarnText"));
+            EditData("UNTIL 9:45 PM CST", "UNTIL 9 PM\n#");
+            Call(home, "GetAlerts");
+            Assert.Equal("UNTIL 9 PM", Get<string>(home, "balloonWarnText"));
 
             // When the last alert ends, the list empties.
             EditData("alert|IAZ011|", "#|");
             Call(home, "GetAlerts");
             Assert.Empty(list.Items);
             Assert.Equal("No Alerts", Get<RichTextBox>(home, "AlertsSummaryBox").Text);
+
+            // A first alert of no known kind ranks below the advisory that follows it.
+            File.AppendAllText(DataFile, "alert|IAZ011|Air Quality Alert - Winneshiek (Iowa)|AIR QUALITY ALERT\n"
+                + "alert|IAZ011|Wind Chill Advisory - Winneshiek (Iowa)|WIND CHILL ADVISORY\n");
+            Call(home, "GetAlerts");
+            Assert.Equal("Wind Chill Advisory ", Get<string>(home, "formatTitle"));
+            Assert.Equal("Click here to view alert text (2)", Get<Label>(home, "AlertLabel").Text);
         }
 
         [Fact]
@@ -195,6 +212,15 @@ namespace QuickViewWeather.Tests
             }
             FullScreenRadSat full = Dialog<FullScreenRadSat>(host, () => Call(home, "SatellitePicture_DoubleClick", home, EventArgs.Empty));
             Assert.Equal(1000, imageWidth);
+
+            // With no server reached and no image on disk, the error shows and the timer goes on.
+            File.Delete(AppPath + "satellite.jpg");
+            System.Net.IWebProxy proxy = System.Net.WebRequest.DefaultWebProxy;
+            System.Net.WebRequest.DefaultWebProxy = new System.Net.WebProxy("http://127.0.0.1:1");
+            try { Call(home, "DownloadSatellite"); }
+            finally { System.Net.WebRequest.DefaultWebProxy = proxy; }
+            Assert.True(Get<Timer>(home, "SatelliteTimer").Enabled);
+            Assert.NotEqual("", Get<Label>(home, "LastErrorLabel").Text);
             FullScreenRadSat radar = Dialog<FullScreenRadSat>(host, () => Call(home, "RadarPicture_DoubleClick", home, EventArgs.Empty));
             Assert.Equal(600, imageWidth);
         }
@@ -304,6 +330,15 @@ namespace QuickViewWeather.Tests
             host.Answering(() => Call(home, "LoadConfiguration"));
             Assert.Equal("http://weather.gov/data/current_obs/KMSN.xml", Get<string>(home, "xmlURL"));
             Assert.Equal("041", Get<string>(home, "zoneCode"));
+
+            // A line that does not read is reported; the dialog opens with the rest.
+            File.AppendAllText(AppPath + "QuickViewWeather.cfg", "DBZValue|abc\n");
+            host.OnDialog = f => { };
+            host.Opened.Clear();
+            host.Answering(() => Call(home, "ConfigButton_Click", home, EventArgs.Empty));
+            Assert.True(host.Saw("ConfigurationForm"));
+            Assert.True(Get<Button>(home, "ConfigButton").Enabled);
+            Assert.DoesNotContain("DBZValue|abc", File.ReadAllText(AppPath + "QuickViewWeather.cfg"));
         }
 
         [Fact]
@@ -343,10 +378,22 @@ namespace QuickViewWeather.Tests
         public void ClockShowsLocalAndUtcTime()
         {
             TestHost host = Started(out wsHome home);
-            Call(home, "TimeTimer_Tick", home, EventArgs.Empty);
-            Assert.Equal(DateTime.UtcNow.ToString("MM/dd/yyyy - HH:mm"), Get<Label>(home, "UTCTimeLabel").Text.Substring(0, 18));
-            Assert.Equal(DateTime.Now.ToString("MM/dd/yyyy - hh:mm"), Get<Label>(home, "LocalTimeLabel").Text.Substring(0, 18));
-            Assert.Equal(DateTime.Now.ToString("hh:mm"), Get<BalloonForm>(home, "balloon").CurrentLabel.Text.Substring(0, 5));
+            // Outside UTC, so that local time and UTC differ.
+            Environment.SetEnvironmentVariable("TZ", "America/Chicago");
+            TimeZoneInfo.ClearCachedData();
+            try
+            {
+                Call(home, "TimeTimer_Tick", home, EventArgs.Empty);
+                Assert.Equal(DateTime.UtcNow.ToString("MM/dd/yyyy - HH:mm"), Get<Label>(home, "UTCTimeLabel").Text.Substring(0, 18));
+                Assert.Equal(DateTime.Now.ToString("MM/dd/yyyy - hh:mm"), Get<Label>(home, "LocalTimeLabel").Text.Substring(0, 18));
+                Assert.Equal(DateTime.Now.ToString("hh:mm"), Get<BalloonForm>(home, "balloon").CurrentLabel.Text.Substring(0, 5));
+                Assert.Equal(DateTime.UtcNow.ToString("HH:mm"), Get<BalloonForm>(home, "balloon").UTCLabel.Text.Substring(0, 5));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TZ", null);
+                TimeZoneInfo.ClearCachedData();
+            }
         }
 
         [Fact]

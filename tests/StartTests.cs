@@ -31,6 +31,20 @@ namespace QuickViewWeather.Tests
             Assert.NotNull(tray.Icon);
             Assert.False(home.Visible);
             Assert.Equal("", Get<Label>(home, "LastErrorLabel").Text);
+
+            // A first run whose configuration dialog is closed without saving says so and ends.
+            TestHost unsaved = new TestHost();
+            unsaved.SaveConfiguration = false;
+            Exception thrown = null;
+            System.Threading.ThreadExceptionEventHandler record = (s, e) => thrown = e.Exception;
+            Application.ThreadException += record;
+            wsHome closed;
+            try { closed = unsaved.Start(); }
+            finally { Application.ThreadException -= record; }
+            Assert.Null(thrown);
+            Assert.True(unsaved.Saw("There are no options set up!"));
+            Assert.False(File.Exists(AppPath + "QuickViewWeather.cfg"));
+            Assert.True(closed.IsDisposed || !closed.Visible);
         }
 
         [Fact]

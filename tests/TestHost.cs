@@ -27,6 +27,8 @@ namespace QuickViewWeather.Tests
         public readonly List<string> Opened = new List<string>();
         /// <summary>Called with each dialog before it is answered.</summary>
         public Action<Form> OnDialog = f => { };
+        /// <summary>Whether the configuration dialog is left with OK, or else closed unsaved.</summary>
+        public bool SaveConfiguration = true;
         public wsHome Home;
         private readonly HashSet<Form> answered = new HashSet<Form>();
 
@@ -115,7 +117,7 @@ namespace QuickViewWeather.Tests
                 Opened.Add(text != null ? (string)text.GetValue(f) : f.GetType().Name);
                 OnDialog(f);
                 ConfigurationForm c = f as ConfigurationForm;
-                if (c != null)
+                if (c != null && SaveConfiguration)
                     Call(c, "ButtonOK_Click", c, EventArgs.Empty);
                 else
                     f.Close();
