@@ -193,6 +193,7 @@ namespace QuickViewWeather
 
             r.ShowDialog();
 
+            r.FullImage.Image.Dispose();
             r.Dispose();
         }
 
@@ -257,6 +258,7 @@ namespace QuickViewWeather
 
             r.ShowDialog();
 
+            r.FullImage.Image.Dispose();
             r.Dispose();
         }
 

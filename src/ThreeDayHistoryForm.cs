@@ -119,16 +119,15 @@ namespace QuickViewWeather
             gr.FillRectangle(ThisBrush, new Rectangle(0, 0, GraphBox.Width, GraphBox.Height));
             for (int index = 0; index < HistoryView.Items.Count; index++)
             {
-                // Rows with an empty cell are skipped. The next row still reads this empty cell as
-                // its left point, and Convert.ToInt32 of "" throws.
+                // Rows with an empty cell are skipped, and the next row starts a new line.
                 if (HistoryView.Items[index].SubItems[itemIndex].Text != "")
                 {
-                    // The first row has no left neighbour, so only a vertical line is drawn at x =
-                    // 0.
-                    if (index == 0)
+                    // The first row, or one after an empty cell, has no left neighbour, so only a
+                    // vertical line is drawn at its x.
+                    if (index == 0 || HistoryView.Items[index - 1].SubItems[itemIndex].Text == "")
                     {
-                        gr.DrawLine(BackPen, index, (170 - (Convert.ToInt32(HistoryView.Items[index].SubItems[itemIndex].Text) + 40)), index, 170);
-                        gr.DrawLine(ThisPen, index, (170 - (Convert.ToInt32(HistoryView.Items[index].SubItems[itemIndex].Text) + 40)), index, 170);
+                        gr.DrawLine(BackPen, index * tempWidth, (170 - (Convert.ToInt32(HistoryView.Items[index].SubItems[itemIndex].Text) + 40)), index * tempWidth, 170);
+                        gr.DrawLine(ThisPen, index * tempWidth, (170 - (Convert.ToInt32(HistoryView.Items[index].SubItems[itemIndex].Text) + 40)), index * tempWidth, 170);
                     }
                     else
                     {
@@ -179,10 +178,10 @@ namespace QuickViewWeather
             {
                 if (HistoryView.Items[index].SubItems[itemIndex].Text != "")
                 {
-                    if (index == 0)
+                    if (index == 0 || HistoryView.Items[index - 1].SubItems[itemIndex].Text == "")
                     {
-                        gr.DrawLine(BackPen, index, (170 - (Convert.ToInt32(HistoryView.Items[index].SubItems[itemIndex].Text) + 40)), index, 170);
-                        gr.DrawLine(ThisPen, index, (170 - (Convert.ToInt32(HistoryView.Items[index].SubItems[itemIndex].Text) + 40)), index, 170);
+                        gr.DrawLine(BackPen, index * dewWidth, (170 - (Convert.ToInt32(HistoryView.Items[index].SubItems[itemIndex].Text) + 40)), index * dewWidth, 170);
+                        gr.DrawLine(ThisPen, index * dewWidth, (170 - (Convert.ToInt32(HistoryView.Items[index].SubItems[itemIndex].Text) + 40)), index * dewWidth, 170);
                     }
                     else
                     {
@@ -424,8 +423,8 @@ namespace QuickViewWeather
             {
                 // Every graph uses the same 3 px column, so e.X / tempWidth is the row under the
                 // pointer. For example, x = 30 selects row 10. Only x values on a column boundary
-                // select a row; the ones between leave the selection as it was.
-                if ((e.X / tempWidth) < HistoryView.Items.Count)
+                // select a row; the ones between, or left of the box, leave the selection as it was.
+                if (e.X >= 0 && (e.X / tempWidth) < HistoryView.Items.Count)
                 {
                     if (e.X % tempWidth == 0)
                     {

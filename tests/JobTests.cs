@@ -250,6 +250,26 @@ namespace QuickViewWeather.Tests
             Assert.Equal(new[] { "28", "20", "NW 12 G 21", "30.12", "Light Snow", "0.00" }, new[] { newest[2].Text, newest[3].Text, newest[4].Text, newest[5].Text, newest[6].Text, newest[7].Text });
             Assert.Equal("33", history.HistoryView.Items[3].SubItems[2].Text);
             Assert.Equal("30.05", history.HistoryView.Items[3].SubItems[5].Text);
+
+            // With no temperature or dewpoint in a report both graphs are drawn, and the pointer
+            // moved left of the graph selects nothing.
+            EditData("obs|KDEH|72|30|21|", "obs|KDEH|72|||");
+            string drawn = null;
+            Exception moved = null;
+            host.OnDialog = f =>
+            {
+                ThreeDayHistoryForm h = f as ThreeDayHistoryForm;
+                if (h == null)
+                    return;
+                Get<RadioButton>(h, "DewpointRadio").Checked = true;
+                Get<RadioButton>(h, "TempRadio").Checked = true;
+                drawn = h.HistoryView.Items[1].SubItems[2].Text + Get<Label>(h, "LastErrorLabel").Text;
+                try { Call(h, "GraphBox_MouseMove", h, new MouseEventArgs(MouseButtons.Left, 0, -3, 10, 0)); }
+                catch (Exception ex) { moved = ex; }
+            };
+            host.Answering(() => Call(home, "ThreeDayHistoryButton_Click", home, EventArgs.Empty));
+            Assert.Equal("label1", drawn);
+            Assert.Null(moved);
         }
 
         [Fact]
