@@ -51,7 +51,7 @@ namespace QuickViewWeather
 
         private void ConditionSplash_Load(object sender, EventArgs e)
         {
-            this.Location = new Point(Screen.PrimaryScreen.WorkingArea.Width - this.Width, Screen.PrimaryScreen.WorkingArea.Bottom - this.Height);
+            this.Location = new Point(Screen.PrimaryScreen.WorkingArea.Right - this.Width, Screen.PrimaryScreen.WorkingArea.Bottom - this.Height);
         }
 
         private void ConditionSplash_Click(object sender, EventArgs e)

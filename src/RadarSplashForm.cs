@@ -17,7 +17,7 @@ namespace QuickViewWeather
 
         private void RadarSplashForm_Load(object sender, EventArgs e)
         {
-            this.Location = new Point(Screen.PrimaryScreen.WorkingArea.Width - this.Width, Screen.PrimaryScreen.WorkingArea.Bottom - this.Height);
+            this.Location = new Point(Screen.PrimaryScreen.WorkingArea.Right - this.Width, Screen.PrimaryScreen.WorkingArea.Bottom - this.Height);
         }
 
         private void SplashRadar_Click(object sender, EventArgs e)

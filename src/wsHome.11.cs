@@ -1073,7 +1073,7 @@ namespace QuickViewWeather
         {
             if (e.Button == MouseButtons.Left)
             {
-                balloon.Location = new Point(Screen.PrimaryScreen.WorkingArea.Width - balloon.Width, Screen.PrimaryScreen.WorkingArea.Bottom - balloon.Height);
+                balloon.Location = new Point(Screen.PrimaryScreen.WorkingArea.Right - balloon.Width, Screen.PrimaryScreen.WorkingArea.Bottom - balloon.Height);
                 balloon.Show();
             }
         }

@@ -130,7 +130,7 @@ namespace QuickViewWeather
 			at.Width = Screen.PrimaryScreen.WorkingArea.Width;
 			// The ticker is 16 pixels tall and spans the primary screen's working area. It is
 			// placed so its bottom edge lines up with the bottom of that area.
-			at.Location = new Point(0, Screen.PrimaryScreen.WorkingArea.Bottom - 16);
+			at.Location = new Point(Screen.PrimaryScreen.WorkingArea.Left, Screen.PrimaryScreen.WorkingArea.Bottom - 16);
 			at.Height = 16;
 			
 			slideCount = 0;	
@@ -470,7 +470,7 @@ namespace QuickViewWeather
 			// The tooltip form is placed so its bottom-right corner meets the bottom-right of the
 			// primary screen's working area. This uses the restored size, so it must come after
 			// the size is put back.
-			ttf.Location = new Point(Screen.PrimaryScreen.WorkingArea.Width - ttf.Width, Screen.PrimaryScreen.WorkingArea.Bottom - ttf.Height);
+			ttf.Location = new Point(Screen.PrimaryScreen.WorkingArea.Right - ttf.Width, Screen.PrimaryScreen.WorkingArea.Bottom - ttf.Height);
 		}
 		
 		// Check demo version.  Return TRUE if demo version is ok, return FALSE if demo period has expired.

@@ -101,7 +101,7 @@ namespace QuickViewWeather
 	    ld.StartPosition = FormStartPosition.Manual;
 	    // Places the splash at the bottom-right corner of the primary screen's working area, so it
 	    // sits beside the tray and clear of the taskbar.
-	    ld.Location = new Point(Screen.PrimaryScreen.WorkingArea.Width - ld.Width, Screen.PrimaryScreen.WorkingArea.Bottom - ld.Height);
+	    ld.Location = new Point(Screen.PrimaryScreen.WorkingArea.Right - ld.Width, Screen.PrimaryScreen.WorkingArea.Bottom - ld.Height);
 	    DrawLoadingProgress(0);
 	    ld.Visible = true;
 	    // Lets the splash paint before GetInitialData blocks the UI thread.

@@ -299,7 +299,7 @@ namespace QuickViewWeather {
             abf.Height = baseHeight - 5;
             abf.ActiveAlertsBox.Height = lineHeight * lines;
             // Anchored to the working area, so the bar sits above the taskbar.
-            abf.Location = new Point(Screen.PrimaryScreen.WorkingArea.Width - abf.Width, Screen.PrimaryScreen.WorkingArea.Bottom - abf.Height);
+            abf.Location = new Point(Screen.PrimaryScreen.WorkingArea.Right - abf.Width, Screen.PrimaryScreen.WorkingArea.Bottom - abf.Height);
             // Blocks until the user closes the bar; the form is disposed only after that.
             abf.ShowDialog();
 			abf.Dispose();
@@ -698,7 +698,7 @@ namespace QuickViewWeather {
                 this.dbzA.radarSplashX = Convert.ToInt32(this.radarSplashX);
                 this.dbzA.radarSplashY = Convert.ToInt32(this.radarSplashY);
                 this.dbzA.useUTCTime = this.useUTCTime;
-				this.dbzA.Location = new Point(Screen.PrimaryScreen.WorkingArea.Width - this.dbzA.Width, Screen.PrimaryScreen.WorkingArea.Bottom - this.dbzA.Height);
+				this.dbzA.Location = new Point(Screen.PrimaryScreen.WorkingArea.Right - this.dbzA.Width, Screen.PrimaryScreen.WorkingArea.Bottom - this.dbzA.Height);
 				this.dbzA.Show();
                 this.dbzA.FlashTimer.Enabled = true;
 			}

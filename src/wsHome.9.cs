@@ -80,7 +80,9 @@ namespace QuickViewWeather
 
 
             // Drawing goes into a copy set as the control's image, so the control shows the result
-            // once it is refreshed.
+            // once it is refreshed. The image it replaces is released.
+            if (TempRadarImage.Image != null)
+                TempRadarImage.Image.Dispose();
             TempRadarImage.Image = new Bitmap(baseImage);
             Color newColor = Color.White;
             Graphics gTemp = Graphics.FromImage(TempRadarImage.Image);
@@ -266,8 +268,11 @@ namespace QuickViewWeather
             // A Bitmap built from a file path keeps that file locked while it exists. That is why
             // the copy is drawn into the canvas and this image is disposed before Save overwrites
             // the same path.
+            if (TempRadarImage.Image != null)
+                TempRadarImage.Image.Dispose();
             TempRadarImage.Image = new Bitmap(radarTemp);
-            gTemp.DrawImage(new Bitmap(TempRadarImage.Image), new Rectangle(0, 0, 600, 550));
+            using (Bitmap copy = new Bitmap(TempRadarImage.Image))
+                gTemp.DrawImage(copy, new Rectangle(0, 0, 600, 550));
             // This copy outlives baseImage, which is disposed below before the save.
             Bitmap tempBitmap = new Bitmap(baseImage);
             baseImage.Dispose();
@@ -289,7 +294,9 @@ namespace QuickViewWeather
             baseImage.MakeTransparent(Color.White);
 
             // Legend drawing goes on a fresh copy of the transparent image, which becomes the
-            // displayed image.
+            // displayed image. The one read from the file is released, so the file is free for
+            // the next download and save.
+            TempRadarImage.Image.Dispose();
             TempRadarImage.Image = new Bitmap(baseImage);
 
 

@@ -496,11 +496,14 @@ namespace QuickViewWeather
 
             icon_gfx.DrawRectangle(new Pen(Color.Red), new Rectangle(0, 0, 15, 15));
             
-            WeatherIcon.Icon = Icon.FromHandle(icon_bmp.GetHicon());
+            WeatherIcon.Icon = IconFromBitmap(icon_bmp);
 
             icon_gfx.Dispose();
             icon_bmp.Dispose();
             base_icon.Dispose();
+            temp_font.Dispose();
+            temp_font2.Dispose();
+            temp_font3.Dispose();
         }
 
         private void DrawCustomIcon(string temp, string dtemp)
@@ -529,7 +532,7 @@ namespace QuickViewWeather
             buffer_gfx.DrawString(temp, new Font("Arial", 144, FontStyle.Bold), new SolidBrush(Color.SkyBlue), new RectangleF(0, 0, 256, 256), sf);
 
             icon_gfx.DrawImage(buffer_bmp, new Rectangle(0, 0, 16, 16));
-            WeatherIcon.Icon = Icon.FromHandle(icon_bmp.GetHicon());
+            WeatherIcon.Icon = IconFromBitmap(icon_bmp);
 
             icon_gfx.Dispose();
             icon_bmp.Dispose();
@@ -552,7 +555,7 @@ namespace QuickViewWeather
             Bitmap icon_bmp = new Bitmap(tempPath + "030.png");
             icon_bmp.MakeTransparent(Color.White);
             
-            WeatherIcon.Icon = Icon.FromHandle(icon_bmp.GetHicon());
+            WeatherIcon.Icon = IconFromBitmap(icon_bmp);
             icon_bmp.Dispose();
         }
 
@@ -564,7 +567,7 @@ namespace QuickViewWeather
 
             icon_gfx.DrawRectangle(new Pen(Color.Red), new Rectangle(0, 0, 15, 15));
 
-            WeatherIcon.Icon = Icon.FromHandle(icon_bmp.GetHicon());
+            WeatherIcon.Icon = IconFromBitmap(icon_bmp);
             icon_gfx.Dispose();
             icon_bmp.Dispose();
             base_icon.Dispose();
