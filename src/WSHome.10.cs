@@ -368,7 +368,8 @@ namespace QuickViewWeather
 
                 s = sr.ReadLine();
                 // A line that throws is reported and skipped, and the rest of the file is read.
-                try {
+                try
+                {
                 string[] parts = s.Split(arrVals, StringSplitOptions.RemoveEmptyEntries);
                 // SITESTATE must come before SITEPOINTER and SITEFILTEREDPOINTER in the file,
                 // because those two check the filter box text to decide which pointer applies.
@@ -640,7 +641,9 @@ namespace QuickViewWeather
                 }
                 else
                     MessageBox.Show("Invalid Configuration Key!\n\nKey Name: " + parts[0] + "\nKey Value: " + parts[1], "QuickView Weather", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                } catch (Exception ex) {
+                }
+                catch (Exception ex)
+                {
                     errCode = 0;
                     errString = ex.Message;
                     LastErrorLabel.Text = errCode.ToString() + ", " + errString;
