@@ -123,23 +123,29 @@ namespace QuickViewWeather
             StreamReader sr = new StreamReader(appPath + "satellite.txt");
             string line = "";
             string retPath = "";
-            while (line != null)
+            try
             {
-                line = sr.ReadLine();
-                // Only lines containing an image tag are split; the URL is taken as the text
-                // between the first pair of double quotes. If the file ends without such a tag,
-                // ReadLine returns null and this IndexOf call throws before the loop condition is
-                // checked again.
-                if (line.IndexOf("<IMG SRC=") >= 0)
+                while (line != null)
                 {
-                    string[] parts = line.Split('\"');
-                    retPath = parts[1];
-                    // Setting line to null ends the while loop after the first image tag, so any
-                    // later tags in the page are ignored.
-                    line = null;
+                    line = sr.ReadLine();
+                    // Only lines containing an image tag are split; the URL is taken as the text
+                    // between the first pair of double quotes. If the file ends without such a tag,
+                    // ReadLine returns null and this IndexOf call throws before the loop condition
+                    // is checked again; the reader is closed all the same.
+                    if (line.IndexOf("<IMG SRC=") >= 0)
+                    {
+                        string[] parts = line.Split('\"');
+                        retPath = parts[1];
+                        // Setting line to null ends the while loop after the first image tag, so
+                        // any later tags in the page are ignored.
+                        line = null;
+                    }
                 }
             }
-            sr.Dispose();
+            finally
+            {
+                sr.Dispose();
+            }
 
             // The path in the tag is treated as host-relative and is prefixed with the same server
             // that produced the page.

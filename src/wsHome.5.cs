@@ -446,6 +446,7 @@ namespace QuickViewWeather
             {
                 // Any failure in download, parse or drawing ends here. The form keeps its previous
                 // values, and the next download is still scheduled below.
+                wc.Dispose();
                 errCode = 0;
                 errString = ex.Message;
                 LastErrorLabel.Text = errCode.ToString() + ", " + errString;
